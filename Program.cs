@@ -1,4 +1,4 @@
-// Does the engine's part: makes the objects, clicks, runs frames.
+// Does the engine's part.
 var button = new FireballButtonShuriken { fireball = new UnityEngine.ParticleSystem() };
 button.OnMouseDown();
 System.Console.WriteLine($"dropped at {button.fireball.transform.position}, playing: {button.fireball.isPlaying}");
@@ -10,4 +10,4 @@ while (camera.shake_intensity > 0)
     camera.Update();
     frames++;
 }
-System.Console.WriteLine($"shook {frames} frames, ending at {camera.transform.position}");
+System.Console.WriteLine($"shook {frames} frames");

@@ -23,9 +23,12 @@ public class ViewportShake : UnityEngine.MonoBehaviour
 
     public virtual void Shake()
     {
-        // Captures the current pose, including any offset from a shake still running.
-        this.originPosition = this.transform.position;
-        this.originRotation = this.transform.rotation;
+        // Captures the current pose, unless a shake still running holds it.
+        if (this.shake_intensity <= 0)
+        {
+            this.originPosition = this.transform.position;
+            this.originRotation = this.transform.rotation;
+        }
         this.shake_intensity = 0.3f;
         this.shake_decay = 0.002f;
     }

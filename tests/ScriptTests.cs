@@ -25,6 +25,8 @@ public class ScriptTests
         camera.Update();
         Assert.Equal(pose, camera.transform.position);
         camera.Shake();
+        camera.Update();
+        camera.Shake();
         var frames = 0;
         for (; camera.shake_intensity > 0; frames++)
         {
